@@ -27,8 +27,7 @@ namespace WL
 		public override object GetDelegate()
 		{
 			// Each call builds a new delegate instance.
-			EventHandler<CoreWebView2WebMessageReceivedEventArgs> _oWLDelegate_0 = new EventHandler<CoreWebView2WebMessageReceivedEventArgs>(fWLDelegate);
-			return _oWLDelegate_0;
+			return new EventHandler<CoreWebView2WebMessageReceivedEventArgs>(fWLDelegate);
 		}
 	}
 }
