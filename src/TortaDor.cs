@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using WL;
 using WLangage.Runtime;
 using Microsoft.Web.WebView2.Core;
 
